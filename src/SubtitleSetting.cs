@@ -223,6 +223,4 @@ namespace PlatformSetting
             initControls();
         }
     }
-
-    public delegate void BackgroundColorChanged(Color backgroundColorValue);
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO.Ports;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using CommonTools;
@@ -252,8 +254,21 @@ namespace PlatformSetting.WindForm
         }
         #region 单/多麦
 
+        /// <summary>
+        /// Lists, once, each serial port of the machine and each stored one with its role name.
+        /// </summary>
         private void IniSingleMulitMac()
         {
+            if (SerialPortSettingWindow.gpbMultiPeople.Controls.Count > 0)
+            {
+                return;
+            }
+            var roleNames = GetConfigHelper.GetWordMultiPeople();
+            foreach (var port in SerialPort.GetPortNames().Union(roleNames.Keys))
+            {
+                roleNames.TryGetValue(port, out var roleName);
+                SerialPortSettingWindow.gpbMultiPeople.Controls.Add(new MultiPeopleForm(port, roleName));
+            }
         }
 
         

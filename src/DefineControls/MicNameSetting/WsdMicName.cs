@@ -1,4 +1,3 @@
-using AsrProvider;
 using CommonTools;
 using CustomUI.Model;
 using System;
