@@ -79,6 +79,7 @@ namespace PlatformSetting.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.pristine.ini"), IniRelations.FilePath, true);
             typeof(FormSetting).GetField("_instance", Any).SetValue(null, null);
             FormSetting.MemberList.Clear();
+            FormSetting.MicSettingCloseHandle = delegate { };
             GetConfigHelper.isValueChanged = false;
             SaveStatus.saveStatus = "";
         }
