@@ -109,6 +109,24 @@ namespace PlatformSetting.Tests
         }
 
         [Fact]
+        public void ApplyFromAnotherPageStillChecksAndSavesThePanel()
+        {
+            Ui.Run(() =>
+            {
+                var page = PageWithDevice(p => p.ASIO, out var form);
+                var count = ((ASIOControl)Panel(page)).asioMicNumTxt;
+                count.Text = "0";
+                Ui.Call(Ui.Get<Label>(form, "btnAbout"), "OnClick", EventArgs.Empty);
+                var message = Ui.OnMessageBox();
+                Ui.Call(form, "btnApply_Click", null, null);
+                Assert.True(message.Shown);
+                count.Text = "5";
+                Ui.Call(form, "btnApply_Click", null, null);
+                Assert.Equal("5", Ini(AllSections.AsioMode_k, AllKeys.k_asioMicCount));
+            });
+        }
+
+        [Fact]
         public void AsioRoleDialogEditsOneNamePerMicAndReportsItsClose()
         {
             Ui.Run(() =>

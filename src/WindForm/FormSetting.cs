@@ -615,7 +615,7 @@ namespace PlatformSetting.WindForm
         private void saveIDataSave()
         {
             List<IDataSave> dataSaveList = new List<IDataSave>();
-            TypeControlGet.getByType(this, dataSaveList);
+            TypeControlGet.getByType(NormalSettingWindow, dataSaveList);
             foreach (var dataSave in dataSaveList)
             {
 
@@ -654,7 +654,7 @@ namespace PlatformSetting.WindForm
             // The scan stops at the first failing check. With no checks, or none failing, the
             // result is success.
             List<CustomUI.IService.IDataCheck> dataCheckList = new List<CustomUI.IService.IDataCheck>();
-            TypeControlGet.getByType(this, dataCheckList);
+            TypeControlGet.getByType(NormalSettingWindow, dataCheckList);
             foreach (var dataSave in dataCheckList)
             {
                 var dataCheckResult = dataSave.check();
