@@ -104,7 +104,7 @@ namespace PlatformSetting.Tests
                 }
                 Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), subtitle.btnFontColor.BackColor.ToArgb());
                 Assert.Equal(Color.FromArgb(0, 0, 255).ToArgb(), raised?.ToArgb());
-                Assert.Equal("#FFFFFF", Ini(AllSections.subtitles_m, AllKeys.m_subWordColor));
+                Assert.Equal("#FFD700", Ini(AllSections.subtitles_m, AllKeys.m_subWordColor));
                 form.Controls.OfType<Button>().Single(b => b.Text == "保存").PerformClick();
                 Assert.Equal(InicofigHelper.TwoLineModel, Ini(AllSections.subtitles_m, AllKeys.m_subShowWay));
                 Assert.Equal("45", Ini(AllSections.subtitles_m, AllKeys.m_subWordSize));
