@@ -207,7 +207,7 @@ namespace PlatformSetting.Tests
                 string[] engines = null;
                 RoleDialog(page, dialog =>
                 {
-                    var items = dialog.wsdMicName.gpbMac.Controls.Cast<WsdMicListItem>().ToArray();
+                    var items = dialog.wsdMicName.gpbMac.Controls.OfType<WsdMicListItem>().ToArray();
                     channels = items.Select(i => i.lblChannel.Text + "=" + i.txtRoleName.Text).ToArray();
                     engines = items.Select(i => i.cbxEngine.Text).ToArray();
                     items[1].txtRoleName.Text = "主持人";

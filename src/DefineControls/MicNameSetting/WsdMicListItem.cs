@@ -22,9 +22,9 @@ namespace PlatformSetting.DefineControls.MicNameSetting
             this.micName = micName;
             var font = new Font("微软雅黑", 10.5F);
             Size = new Size(560, 38);
-            lblChannel = new Label { Text = micName, Font = font, ForeColor = Color.FromArgb(68, 68, 68), Location = new Point(3, 8), Size = new Size(150, 24) };
-            txtRoleName = new LenTextBox { MyMaxLength = 20, Font = font, Location = new Point(160, 5), Size = new Size(160, 26) };
-            cbxEngine = new EngineDropdownList { Font = font, Location = new Point(340, 5), Size = new Size(180, 26) };
+            lblChannel = new Label { Text = micName, Font = font, ForeColor = Color.FromArgb(68, 68, 68), Location = new Point(3, 8), Size = new Size(180, 24) };
+            txtRoleName = new LenTextBox { MyMaxLength = 20, Font = font, Location = new Point(189, 5), Size = new Size(160, 26) };
+            cbxEngine = new EngineDropdownList { Font = font, Location = new Point(375, 5), Size = new Size(180, 26) };
             Controls.Add(lblChannel);
             Controls.Add(txtRoleName);
             Controls.Add(cbxEngine);

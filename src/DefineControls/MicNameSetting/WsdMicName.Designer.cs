@@ -79,6 +79,7 @@ namespace PlatformSetting.DefineControls.MicNameSetting
             // gpbMac
             // 
             this.gpbMac.AutoScroll = true;
+            this.gpbMac.Controls.Add(this.tableLayoutPanel1);
             this.gpbMac.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gpbMac.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.gpbMac.Font = new System.Drawing.Font("微软雅黑", 10.5F);
