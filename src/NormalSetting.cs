@@ -221,11 +221,13 @@ namespace PlatformSetting
                 // Mars returns before ShowDialog, so FormClosed never fires and
                 // MicSettingCloseHandle is not called for it.
                 MessageBox.Show("无须提前配置，可在开始识别后在侧边栏配置！");
+                micName.Dispose();
                 return;
             }
             // The owner keeps the role dialog tied to the settings window.
             micName.Owner = this.ParentForm;
             micName.ShowDialog();
+            micName.Dispose();
         }
 
         private void form_FormClosed(object sender, FormClosedEventArgs e)

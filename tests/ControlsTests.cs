@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CommonTools;
+using CustomUI.Model;
 using PlatformSetting.Configuration;
 using PlatformSetting.Configuration.CustomTools;
 using PlatformSetting.WindForm;
@@ -154,27 +155,48 @@ namespace PlatformSetting.Tests
         }
 
         [Fact]
-        public void ValidatedBoxesRevertARefusedEntryToTheLastGoodValue()
+        public void ValidatedBoxesKeepWhatIsTypedAndTheirCheckRefusesAnInvalidEntry()
         {
             Ui.Run(() =>
             {
                 IniRelations.writeValueBySecKey("test", "text", "50");
                 IniRelations.writeValueBySecKey("test", "number", "5");
-                var text = new PsTextBox();
-                text.InitLoad(new PsIniModel("test", "text"), new NumberText(1, 100));
-                var number = new PsNumberRic();
-                number.InitLoad(new PsIniModel("test", "number"), new NotEmptyText());
-                text.Text = "60";
+                var text = new PsTextBox(true);
+                text.InitLoad(new PsIniModel("test", "text"), new NumberText(10, 100));
+                var number = new PsNumberRic(true);
+                number.InitLoad(new PsIniModel("test", "number"), new NumberText(1, 100));
                 var message = Ui.OnMessageBox();
-                text.Text = "600";
+                text.Text = "";
+                text.Text = "6";
+                number.Text = "7";
                 Ui.Pump();
-                number.Text = " ";
-                Assert.Equal("只能填入1到100之间的值", message.Text.Split('|').First());
-                Assert.Equal("60", text.Text);
-                Assert.Equal("5", number.Text);
+                Assert.False(message.Shown);
+                Assert.Equal("6", text.Text);
+                Assert.Equal("只能填入10到100之间的值", text.check().Msg);
+                text.Text = "60";
+                Assert.True(DataCheckResult.isPass(text.check()));
                 SaveMembers();
                 Assert.Equal("60", Ini("test", "text"));
-                Assert.Equal("5", Ini("test", "number"));
+                Assert.Equal("7", Ini("test", "number"));
+            });
+        }
+
+        [Fact]
+        public void BorderedNumberBoxPaintsOnceForEachRepaint()
+        {
+            Ui.Run(() =>
+            {
+                var box = new BorderTextBox();
+                var form = new Form();
+                form.Controls.Add(box);
+                form.Show();
+                Ui.Pump();
+                var paints = 0;
+                box.Paint += (sender, e) => paints++;
+                box.Invalidate();
+                box.Update();
+                Ui.Pump();
+                Assert.Equal(1, paints);
             });
         }
 

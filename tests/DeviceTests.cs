@@ -173,7 +173,7 @@ namespace PlatformSetting.Tests
         }
 
         [Fact]
-        public void EmeetRoleDialogEditsAnglesAndOverlappingRangesFailTheNextSave()
+        public void EmeetRoleDialogEditsAnglesAndOverlappingRangesOrTooManyMicsFailTheNextSave()
         {
             Ui.Run(() =>
             {
@@ -194,6 +194,10 @@ namespace PlatformSetting.Tests
                 Ui.Call(form, "btnApply_Click", null, null);
                 Assert.Contains("1, 2 角度有交叉,请更改角色设置", message.Text);
                 Assert.Equal("", Ini(AllSections.autoUpdate_a, AllKeys.a_updateIp));
+                ((EmeetControl)Panel(page)).emeetMicNumTxt.Text = "9";
+                message = Ui.OnMessageBox();
+                Ui.Call(form, "btnApply_Click", null, null);
+                Assert.Contains("1到4", message.Text);
             });
         }
 

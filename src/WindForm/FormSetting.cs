@@ -480,8 +480,9 @@ namespace PlatformSetting.WindForm
                 if (GetConfigHelper.isValueChanged)
                 {
                     FormHint formDialog = new FormHint();
-                    DialogResult resultDialog = formDialog.ShowDialog(this);
                     formDialog.TopMost = true;
+                    DialogResult resultDialog = formDialog.ShowDialog(this);
+                    formDialog.Dispose();
                     if (resultDialog == DialogResult.OK)
                     {
                         btnConfirm_Click(null, null);

@@ -17,9 +17,9 @@ namespace PlatformSetting.Configuration.CustomTools
 				if(bs == BorderStyle.Fixed3D)
 					return cp;
 
-				// This masks ExStyle down to at most the 0x200 bit, so every other extended style
-				// from the base is cleared.
-				cp.ExStyle &= 0x200;
+				// Drops the 0x200 client edge and the 0x00800000 window border; the other extended
+				// styles from the base stay.
+				cp.ExStyle &= ~0x200;
 				cp.Style   &= (~0x00800000);
 				switch(bs)
 				{
@@ -47,13 +47,9 @@ namespace PlatformSetting.Configuration.CustomTools
 		}
 		protected override void WndProc(ref Message m)
 		{
-			// 0x000F is routed through the non-client painter and then still reaches the base;
-			// WM_NCPAINT is fully handled and returns early.
+			// WM_NCPAINT is fully handled and returns early; every other message reaches the base.
 			switch(m.Msg)
 			{
-			case 0x000F:
-				OnWmNcPaint(ref m);
-				break;
 			case (int)Messages.WM_NCPAINT:
 				OnWmNcPaint(ref m);
 				return;
@@ -112,7 +108,7 @@ namespace PlatformSetting.Configuration.CustomTools
 						}
 						NativeMethods.DeleteDC(hMemDC);
 					}
-					NativeMethods.DeleteDC(hWndDC);
+					NativeMethods.ReleaseDC(m.HWnd, hWndDC);
 				}
 				// The base gets a region in screen coordinates, hence the offset back by the
 				// window origin.

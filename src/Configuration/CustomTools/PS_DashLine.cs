@@ -17,7 +17,7 @@ namespace PlatformSetting.Configuration.CustomTools
 		protected override void OnPaint(PaintEventArgs pevent)
 		{
 			base.OnPaint(pevent);
-			var grayPen = new Pen(Color.FromArgb(204, 204, 204), 12);
+			using var grayPen = new Pen(Color.FromArgb(204, 204, 204), 12);
 			grayPen.DashStyle = DashStyle.Custom;
 			// Dash and gap lengths scale with pen width: 0.25 × 12 gives 3-pixel dashes and
 			// 3-pixel gaps.

@@ -15,6 +15,7 @@ namespace PlatformSetting.Configuration.CustomTools
 		public PsDictionary<int, string> CheckMap { get; set; }
 		public PsComboBox()
 		{
+			InitializeComponent();
 			_merber = new PsBaseMember();
 		}
 		private void PS_ComboBox_SelectedValueChanged(object sender, System.EventArgs e)
@@ -60,9 +61,10 @@ namespace PlatformSetting.Configuration.CustomTools
 				{
 					return;
 				}
-				// The Graphics object is not disposed here, only the DC released.
-				var g = Graphics.FromHdc(hdc);
-				ControlPaint.DrawBorder(g, new Rectangle(0, 0, Width, Height), color, ButtonBorderStyle.Solid);
+				using(var g = Graphics.FromHdc(hdc))
+				{
+					ControlPaint.DrawBorder(g, new Rectangle(0, 0, Width, Height), color, ButtonBorderStyle.Solid);
+				}
 				ReleaseDC(m.HWnd, hdc);
 			}
 		}

@@ -1,10 +1,12 @@
 using System.Windows.Forms;
+using CustomUI.IService;
+using CustomUI.Model;
 namespace PlatformSetting.Configuration.CustomTools
 {
 	/// <summary>
-	/// Numeric field bound to one INI key; invalid text is reverted to the last accepted value.
+	/// Numeric field bound to one INI key; invalid text is kept on screen but not taken.
 	/// </summary>
-	public class PsNumberRic : NumericUpDown
+	public class PsNumberRic : NumericUpDown, IDataCheck
 	{
 		private readonly bool _defult;
 		private TextValid validMatch;
@@ -14,11 +16,7 @@ namespace PlatformSetting.Configuration.CustomTools
 			merber = new PsBaseMember();
 			TextChanged += PS_TextBox_TextChanged;
 		}
-		/// <summary>
-		/// This overload skips the default constructor, so merber stays null and InitLoad would
-		/// throw.
-		/// </summary>
-		public PsNumberRic(bool defult)
+		public PsNumberRic(bool defult) : this()
 		{
 			_defult = defult;
 		}
@@ -33,15 +31,11 @@ namespace PlatformSetting.Configuration.CustomTools
 		}
 		private void PS_TextBox_TextChanged(object sender, System.EventArgs e)
 		{
+			// Text that fails the validator stays on screen while it is typed but is not taken;
+			// check refuses it, with the validator's message, when the window saves.
 			if(IsValid())
 			{
 				merber.IniValue = Text;
-			}
-			else
-			{
-				// Setting Text raises TextChanged again; the stored value must pass validation or
-				// this keeps reentering.
-				Text = merber.IniValue;
 			}
 		}
 		private void Init(PsIniModel model)
@@ -53,6 +47,10 @@ namespace PlatformSetting.Configuration.CustomTools
 			if(validMatch == null)
 				return true;
 			return validMatch.Execute(Text);
+		}
+		public DataCheckResult check()
+		{
+			return IsValid() ? DataCheckResult.success() : DataCheckResult.fail(validMatch.ToString());
 		}
 	}
 	public class PsIniModel

@@ -71,7 +71,7 @@ namespace PlatformSetting.Configuration.CustomTools
 			base.OnPaint(pevent);
 			var g = pevent.Graphics;
 			// The image is drawn only when checked, five pixels down from the top.
-			var radioImage = PlatformSetting.Properties.Resources.imgRadioBtn;
+			using var radioImage = PlatformSetting.Properties.Resources.imgRadioBtn;
 			if(Checked)
 			{
 				g.DrawImage(radioImage, new Point(0, 5));

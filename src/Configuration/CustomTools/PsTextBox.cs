@@ -3,12 +3,14 @@ using PlatformSetting.CustomTools.WinProc;
 using System.Drawing;
 using System.Windows.Forms;
 using System;
+using CustomUI.IService;
+using CustomUI.Model;
 namespace PlatformSetting.Configuration.CustomTools
 {
 	/// <summary>
 	/// Text box bound to one INI key, with a custom-coloured non-client border.
 	/// </summary>
-	public class PsTextBox : TextBox
+	public class PsTextBox : TextBox, IDataCheck
 	{
 		private readonly bool _defult;
 		private TextValid validMatch;
@@ -23,25 +25,16 @@ namespace PlatformSetting.Configuration.CustomTools
 		}
 		private void PsTextBox_TextChanged(object sender, EventArgs e)
 		{
+			// Text that fails the validator stays on screen while it is typed but is not taken;
+			// check refuses it, with the validator's message, when the window saves.
 			if(IsValid())
 			{
 				merber.IniValue = Text;
 			}
-			else
-			{
-				// Shows the validator's message, then reverts; the revert re-enters this handler,
-				// and that pass is valid when the stored value is.
-				MessageBox.Show(validMatch.ToString());
-				Text = merber.IniValue;
-			}
 		}
-		/// <summary>
-		/// This overload never creates merber, so InitLoad or TextChanged would throw.
-		/// </summary>
-		public PsTextBox(bool defult)
+		public PsTextBox(bool defult) : this()
 		{
 			_defult = defult;
-			InitializeComponent();
 		}
 		public void InitLoad(PsIniModel model, TextValid validMatch = null)
 		{
@@ -61,6 +54,10 @@ namespace PlatformSetting.Configuration.CustomTools
 				return true;
 			return validMatch.Execute(Text);
 		}
+		public DataCheckResult check()
+		{
+			return IsValid() ? DataCheckResult.success() : DataCheckResult.fail(validMatch.ToString());
+		}
 		protected override CreateParams CreateParams
 		{
 			get
@@ -70,8 +67,9 @@ namespace PlatformSetting.Configuration.CustomTools
 				if(bs == BorderStyle.Fixed3D)
 					return cp;
 
-				// Clears every extended style but 0x200 and drops the 0x00800000 window border.
-				cp.ExStyle &= 0x200;
+				// Drops the 0x200 client edge and the 0x00800000 window border; the other extended
+				// styles from the base stay.
+				cp.ExStyle &= ~0x200;
 				cp.Style   &= (~0x00800000);
 				switch(bs)
 				{
@@ -98,11 +96,7 @@ namespace PlatformSetting.Configuration.CustomTools
 		{
 			switch(m.Msg)
 			{
-			// WM_PAINT goes through the border painter and then still reaches the base; WM_NCPAINT
-			// stops here.
-			case 0x000F:
-				OnWmNcPaint(ref m);
-				break;
+			// WM_NCPAINT stops here; every other message reaches the base.
 			case (int)Messages.WM_NCPAINT:
 				OnWmNcPaint(ref m);
 				return;
@@ -160,7 +154,7 @@ namespace PlatformSetting.Configuration.CustomTools
 						}
 						NativeMethods.DeleteDC(hMemDC);
 					}
-					NativeMethods.DeleteDC(hWndDC);
+					NativeMethods.ReleaseDC(m.HWnd, hWndDC);
 				}
 				var clientRgn = NativeMethods.CreateRectRgn(_mRcClient.Left, _mRcClient.Top, _mRcClient.Right, _mRcClient.Bottom);
 				if(clientRgn != IntPtr.Zero)

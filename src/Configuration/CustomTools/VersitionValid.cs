@@ -41,6 +41,10 @@ namespace PlatformSetting.Configuration.CustomTools
 			// Passes when the text holds at least one non-whitespace character.
 			ValidReg = new Regex(@"[^\s]");
 		}
+		public override string ToString()
+		{
+			return "不能为空";
+		}
 	}
 	public class IpText : TextValid
 	{
@@ -48,6 +52,10 @@ namespace PlatformSetting.Configuration.CustomTools
 		{
 			// The outer group is optional, so an empty string also matches.
 			ValidReg = new Regex(@"^((([0-1]?\d{1,2}|2[0-4]\d|25[0-5])\.){3}([0-1]?\d{1,2}|2[0-4]\d|25[0-5]))?$");
+		}
+		public override string ToString()
+		{
+			return "请填入正确的IP地址";
 		}
 	}
 }

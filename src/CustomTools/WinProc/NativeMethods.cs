@@ -27,6 +27,9 @@ namespace PlatformSetting.CustomTools.WinProc
         [DllImport("user32.dll")]
         public static extern IntPtr GetWindowDC(IntPtr hWnd);
 
+        [DllImport("user32.dll")]
+        public static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
+
         [DllImport("gdi32.dll")]
         public static extern IntPtr CreateRectRgn(int left, int top, int right, int bottom);
 

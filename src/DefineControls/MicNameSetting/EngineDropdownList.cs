@@ -43,8 +43,8 @@ namespace PlatformSetting.DefineControls.MicNameSetting
         //重绘制函数：
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
-            // Nothing is drawn when the list is empty.
-            if (this.Items.Count <= 0)
+            // Nothing is drawn when the list is empty or no item is selected (index -1).
+            if (this.Items.Count <= 0 || e.Index < 0)
                 return;
             // Text starts 15 pixels in from the item's left edge and 1 pixel down from its top.
             int left = 15;
@@ -57,17 +57,19 @@ namespace PlatformSetting.DefineControls.MicNameSetting
             {
                 DrawRectangle(e, Color.White);
                 // Character set 134 is the GB2312 Chinese set.
-                var font = new Font("Microsoft YaHei", 14, FontStyle.Regular, GraphicsUnit.Pixel, 134);
-                e.Graphics.DrawString(text, font, new SolidBrush(ForeColor),new RectangleF( e.Bounds.X + left, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
+                using var font = new Font("Microsoft YaHei", 14, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+                using var brush = new SolidBrush(ForeColor);
+                e.Graphics.DrawString(text, font, brush,new RectangleF( e.Bounds.X + left, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
             }
             else
             {
                 Rectangle rect = e.Bounds;
                 DrawRectangle(e, Color.FromArgb(226, 241, 255));
-                Font font = new Font("Microsoft YaHei", 14, FontStyle.Bold, GraphicsUnit.Pixel, 134);
+                using Font font = new Font("Microsoft YaHei", 14, FontStyle.Bold, GraphicsUnit.Pixel, 134);
                Color  fontColor = Color.FromArgb(41,170,230);
                 RectangleF rectF = new RectangleF(rect.X + left, rect.Y + 1, rect.Width, rect.Height);
-                e.Graphics.DrawString(text, font, new SolidBrush(fontColor), rectF);
+                using SolidBrush brush = new SolidBrush(fontColor);
+                e.Graphics.DrawString(text, font, brush, rectF);
             }
         }
 

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using PlatformSetting.IService;
+using MyLog.Log4;
 
 namespace PlatformSetting.DefineControls.MicNameSetting
 {
@@ -18,14 +19,15 @@ namespace PlatformSetting.DefineControls.MicNameSetting
         }
         private void WordSideNormalSetting_Load(object sender, EventArgs e)
         {
-            // Any exception from init is swallowed, so the panel may load with no items or only
-            // some of them.
+            // An exception from init is logged, and the panel may load with no items or only some
+            // of them.
             try
             {
                 init();
             }
-            catch
+            catch (Exception exc)
             {
+                Log.Error(exc.ToString());
             }
         }
 

@@ -51,10 +51,14 @@ namespace PlatformSetting.DefineControls.MicSettingForm
         public DataCheckResult check()
         {
             var micNum = getMicNum();
-            //first, if valid, init angleMic
+            //first, if valid, init angleMic; otherwise the angles were never made, so report the count
             if (DataCheckResult.isPass(emeetMicNumTxt.check()))
             {
                 IniRelations.initAngleMic(micNum);
+            }
+            else
+            {
+                return emeetMicNumTxt.check();
             }
             //then check angle
             var checkList = new List<dynamic>();
