@@ -54,7 +54,7 @@ namespace PlatformSetting.WindForm
         public AboutSetting AboutSettingWindow;
 
         #region 页面初始加载
-        public static string _StartByCode; //_startByCode
+        public static string _StartByCode;
 
 
         bool IsSerialPortSettingWindowLoad = false;
@@ -92,7 +92,7 @@ namespace PlatformSetting.WindForm
         /// later call returns the open form and ignores its argument. It returns null if
         /// construction fails, so callers must check.
         /// </summary>
-        public static FormSetting CreatSingleForm(string startCodeBy = "")//use codeStart -> startByCode
+        public static FormSetting CreatSingleForm(string startCodeBy = "")
         {
             try
             {
@@ -186,10 +186,10 @@ namespace PlatformSetting.WindForm
                 // The flag is captured before the page swap and restored after it. Any change
                 // events raised while the page is built or shown therefore don't change the Apply
                 // state.
-                var thelsSaveClick = GetConfigHelper.isValueChanged;
+                var valueChanged = GetConfigHelper.isValueChanged;
                 IniSubtitleConfigSetting();
                 gpbWindows.Controls.Clear();
-                IniMainWidow(thelsSaveClick);
+                IniMainWidow(valueChanged);
             }
             catch (Exception exc)
             {
@@ -237,7 +237,7 @@ namespace PlatformSetting.WindForm
 
         private void ShowWordSettingForm()
         {
-            bool thelsSaveClick = GetConfigHelper.isValueChanged;
+            bool valueChanged = GetConfigHelper.isValueChanged;
             if (NormalSettingWindow.cbxDeviceType.SelectedIndex == NormalSettingWindow.ASIO.Index)
             {
                 ShowAsioWordWindow();
@@ -246,7 +246,7 @@ namespace PlatformSetting.WindForm
             {
                 ShowNormalWordConfigSetting();
             }
-            IniMainWidow(thelsSaveClick);
+            IniMainWidow(valueChanged);
         }
 
         public static void IniAsioWordConfigSetting()
@@ -323,12 +323,12 @@ namespace PlatformSetting.WindForm
         private void btnSerialPortSet_Click(object sender, EventArgs e)
         {
             IsSerialPortSettingWindowLoad = true;
-            bool thelsSaveClick = GetConfigHelper.isValueChanged;
+            bool valueChanged = GetConfigHelper.isValueChanged;
             IniSingleMulitMac();
             SerialPortSettingWindow.Show();
             gpbWindows.Controls.Clear();
             gpbWindows.Controls.Add(SerialPortSettingWindow);
-            IniMainWidow(thelsSaveClick);
+            IniMainWidow(valueChanged);
         }
 
         #endregion
@@ -507,17 +507,17 @@ namespace PlatformSetting.WindForm
         }
 
         private void CloseForm()
-            {
-                MemberList.Clear();
-                // Clearing _instance lets the next CreatSingleForm build a fresh form. MemberList
-                // is static, so it is cleared here or its members would carry over into the next
-                // instance.
-                _instance = null;
-                Close();
-            }
+        {
+            MemberList.Clear();
+            // Clearing _instance lets the next CreatSingleForm build a fresh form. MemberList
+            // is static, so it is cleared here or its members would carry over into the next
+            // instance.
+            _instance = null;
+            Close();
+        }
 
-            //点击左侧菜单按钮的点击事件中触发该方法，用来初始化按钮，保存设置按钮
-            private void IniMainWidow(bool station = false)
+        //点击左侧菜单按钮的点击事件中触发该方法，用来初始化按钮，保存设置按钮
+        private void IniMainWidow(bool station = false)
         {
             GetConfigHelper.isValueChanged = station;
             btnApply.Enabled = station;
@@ -656,9 +656,9 @@ namespace PlatformSetting.WindForm
             // result is success.
             List<CustomUI.IService.IDataCheck> dataCheckList = new List<CustomUI.IService.IDataCheck>();
             TypeControlGet.getByType(NormalSettingWindow, dataCheckList);
-            foreach (var dataSave in dataCheckList)
+            foreach (var dataCheck in dataCheckList)
             {
-                var dataCheckResult = dataSave.check();
+                var dataCheckResult = dataCheck.check();
                 if (!CustomUI.Model.DataCheckResult.isPass(dataCheckResult))
                 {
                     return dataCheckResult;
@@ -748,17 +748,17 @@ namespace PlatformSetting.WindForm
                     }
                     if (item is Label)
                     {
-                        (item as Label).TextChanged += TheValueIsChanged;
+                        item.TextChanged += TheValueIsChanged;
                         continue;
                     }
                     if (item is Panel)
                     {
-                        SetValueChangeItem((item as Panel).Controls);
+                        SetValueChangeItem(item.Controls);
                         continue;
                     }
                     if (item is Button)
                     {
-                        if ((item as Button).Name == "btnFontColor" || (item as Button).Name == "btnHintColor" || (item as Button).Name == "buttonBackgroundColor")
+                        if (item.Name == "btnFontColor" || item.Name == "btnHintColor" || item.Name == "buttonBackgroundColor")
                         {
                             item.BackColorChanged += TheValueIsChanged;
                         }
@@ -856,11 +856,11 @@ namespace PlatformSetting.WindForm
 
         private void btnAbout_Click(object sender, EventArgs e)
         {
-            var thelsSaveClick = GetConfigHelper.isValueChanged;
+            var valueChanged = GetConfigHelper.isValueChanged;
             gpbWindows.Controls.Clear();
             gpbWindows.Controls.Add(AboutSettingWindow);
             AboutSettingWindow.Show();
-            IniMainWidow(thelsSaveClick);
+            IniMainWidow(valueChanged);
 
         }
 
