@@ -48,7 +48,7 @@ namespace PlatformSetting.Tests
                     Box(f, "cbxTotalSwitch").Checked = true;
                     on = new[] { Box(f, "Z").Checked, Box(f, "C").Checked, Box(f, "Z").Enabled, Box(f, "cbxPolyphony").Checked };
                     Box(f, "ing").Checked = true;
-                    Button(f, "btnHotWord").PerformClick();
+                    Button(f, "btnConfirm").PerformClick();
                 });
                 Ui.Call(page, "btnFuzzly_Click", null, null);
                 Assert.Equal(new[] { true, false, true, true }, loaded);

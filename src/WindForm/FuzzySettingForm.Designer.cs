@@ -20,7 +20,7 @@ namespace PlatformSetting.WindForm
         private System.Windows.Forms.CheckBox S;
         private System.Windows.Forms.CheckBox F;
         private System.Windows.Forms.CheckBox L;
-        private System.Windows.Forms.Button btnHotWord;
+        private System.Windows.Forms.Button btnConfirm;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox cbxTotalSwitch;
@@ -60,7 +60,7 @@ namespace PlatformSetting.WindForm
             this.S = new System.Windows.Forms.CheckBox();
             this.F = new System.Windows.Forms.CheckBox();
             this.L = new System.Windows.Forms.CheckBox();
-            this.btnHotWord = new System.Windows.Forms.Button();
+            this.btnConfirm = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.cbxTotalSwitch = new System.Windows.Forms.CheckBox();
@@ -238,23 +238,23 @@ namespace PlatformSetting.WindForm
             this.L.Text = "L=N";
             this.L.UseVisualStyleBackColor = false;
             // 
-            // btnHotWord
+            // btnConfirm
             // 
-            this.btnHotWord.DialogResult = System.Windows.Forms.DialogResult.Yes;
-            this.btnHotWord.FlatAppearance.BorderSize = 0;
-            this.btnHotWord.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnHotWord.Font = new System.Drawing.Font("Microsoft YaHei", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btnHotWord.ForeColor = System.Drawing.Color.White;
-            this.btnHotWord.Image = global::PlatformSetting.Properties.Resources.btnBlueDefult;
-            this.btnHotWord.Location = new System.Drawing.Point(283, 283);
-            this.btnHotWord.Name = "btnHotWord";
-            this.btnHotWord.Size = new System.Drawing.Size(81, 27);
-            this.btnHotWord.TabIndex = 120;
-            this.btnHotWord.Text = "确定";
-            this.btnHotWord.UseVisualStyleBackColor = true;
-            this.btnHotWord.Click += new System.EventHandler(this.btnHotWord_Click);
-            this.btnHotWord.MouseLeave += new System.EventHandler(this.btnHotWord_MouseLeave);
-            this.btnHotWord.MouseMove += new System.Windows.Forms.MouseEventHandler(this.btnHotWord_MouseMove);
+            this.btnConfirm.DialogResult = System.Windows.Forms.DialogResult.Yes;
+            this.btnConfirm.FlatAppearance.BorderSize = 0;
+            this.btnConfirm.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnConfirm.Font = new System.Drawing.Font("Microsoft YaHei", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnConfirm.ForeColor = System.Drawing.Color.White;
+            this.btnConfirm.Image = global::PlatformSetting.Properties.Resources.btnBlueDefult;
+            this.btnConfirm.Location = new System.Drawing.Point(283, 283);
+            this.btnConfirm.Name = "btnConfirm";
+            this.btnConfirm.Size = new System.Drawing.Size(81, 27);
+            this.btnConfirm.TabIndex = 120;
+            this.btnConfirm.Text = "确定";
+            this.btnConfirm.UseVisualStyleBackColor = true;
+            this.btnConfirm.Click += new System.EventHandler(this.btnConfirm_Click);
+            this.btnConfirm.MouseLeave += new System.EventHandler(this.btnConfirm_MouseLeave);
+            this.btnConfirm.MouseMove += new System.Windows.Forms.MouseEventHandler(this.btnConfirm_MouseMove);
             // 
             // btnCancel
             // 
@@ -306,7 +306,7 @@ namespace PlatformSetting.WindForm
             this.Controls.Add(this.cbxTotalSwitch);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.btnHotWord);
+            this.Controls.Add(this.btnConfirm);
             this.Controls.Add(this.panelOption);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.cbxPolyphony);

@@ -77,7 +77,7 @@ namespace PlatformSetting.WindForm
             this.Close();
         }
 
-        private void btnHotWord_Click(object sender, EventArgs e)
+        private void btnConfirm_Click(object sender, EventArgs e)
         {
             SaveAllSetting();
             Close();
@@ -87,14 +87,14 @@ namespace PlatformSetting.WindForm
 
         #region 颜色改变
 
-        private void btnHotWord_MouseLeave(object sender, EventArgs e)
+        private void btnConfirm_MouseLeave(object sender, EventArgs e)
         {
-            btnHotWord.Image = Resources.btnBlueDefult;
+            btnConfirm.Image = Resources.btnBlueDefult;
         }
 
-        private void btnHotWord_MouseMove(object sender, MouseEventArgs e)
+        private void btnConfirm_MouseMove(object sender, MouseEventArgs e)
         {
-            btnHotWord.Image = Resources.btNBlueMove;
+            btnConfirm.Image = Resources.btNBlueMove;
         }
 
         /// <summary>
@@ -142,20 +142,20 @@ namespace PlatformSetting.WindForm
         /// </summary>
         private Dictionary<string, string> FuzzyDictionary = new Dictionary<string, string>
                                                                 {
-                                                                    { "Z",FuzzyClsoe},
-                                                                    { "C",FuzzyClsoe},
-                                                                    { "S",FuzzyClsoe},
-                                                                    { "L",FuzzyClsoe},
-                                                                    { "F",FuzzyClsoe},
-                                                                    { "ang",FuzzyClsoe},
-                                                                    { "eng",FuzzyClsoe},
-                                                                    { "ing",FuzzyClsoe },
+                                                                    { "Z",FuzzyClose},
+                                                                    { "C",FuzzyClose},
+                                                                    { "S",FuzzyClose},
+                                                                    { "L",FuzzyClose},
+                                                                    { "F",FuzzyClose},
+                                                                    { "ang",FuzzyClose},
+                                                                    { "eng",FuzzyClose},
+                                                                    { "ing",FuzzyClose },
                                                                 };
 
         /// <summary>
         /// 模糊音关闭
         /// </summary>
-        private static readonly string FuzzyClsoe = "0";
+        private static readonly string FuzzyClose = "0";
 
         /// <summary>
         /// 模糊音开启
@@ -274,7 +274,7 @@ namespace PlatformSetting.WindForm
             }
             else
             {
-                CommonTools.SetConfigHelper.SetFuzzyPolyphony(FuzzyClsoe);
+                CommonTools.SetConfigHelper.SetFuzzyPolyphony(FuzzyClose);
             }
         }
 
@@ -286,7 +286,7 @@ namespace PlatformSetting.WindForm
             }
             else
             {
-                CommonTools.SetConfigHelper.SetFuzzyTotalSwitch(FuzzyClsoe);
+                CommonTools.SetConfigHelper.SetFuzzyTotalSwitch(FuzzyClose);
             }
         }
 
@@ -313,7 +313,7 @@ namespace PlatformSetting.WindForm
             }
             else
             {
-                return FuzzyClsoe;
+                return FuzzyClose;
             }
         }
 
