@@ -167,7 +167,7 @@ namespace PlatformSetting
             this.RemoteInfo.TabIndex = 114;
             this.RemoteInfo.Tag = "开启仅接收，本地识别将被关闭，只接收远程发送过来的内容";
             this.RemoteInfo.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblAttion_MouseClick);
-            this.RemoteInfo.MouseHover += new System.EventHandler(this.label2_MouseHover);
+            this.RemoteInfo.MouseHover += new System.EventHandler(this.lblAttion_MouseHover);
             this.RemoteInfo.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblAttion_MouseMove);
             // 
             // panelRemoteSetting
@@ -303,7 +303,7 @@ namespace PlatformSetting
             this.lblAttion.TabIndex = 113;
             this.lblAttion.Tag = "华宇声卡默认选择ASIO协议设备，其他声卡请与厂商确认";
             this.lblAttion.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblAttion_MouseClick);
-            this.lblAttion.MouseHover += new System.EventHandler(this.label2_MouseHover);
+            this.lblAttion.MouseHover += new System.EventHandler(this.lblAttion_MouseHover);
             this.lblAttion.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblAttion_MouseMove);
             // 
             // cbxDeviceType

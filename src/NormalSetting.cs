@@ -171,7 +171,7 @@ namespace PlatformSetting
         {
         }
 
-        private void label2_MouseHover(object sender, EventArgs e)
+        private void lblAttion_MouseHover(object sender, EventArgs e)
         {
             SetToolTip((Control)sender);  
         }

@@ -404,7 +404,7 @@ namespace PlatformSetting
             this.gmbSubtitleHeight.Value = 40;
             this.gmbSubtitleHeight.ValueNoEvent = 40;
             this.gmbSubtitleHeight.XTheme = null;
-            this.gmbSubtitleHeight.ValueChanged += new System.EventHandler(this.gmbFontHeight_ValueChanged);
+            this.gmbSubtitleHeight.ValueChanged += new System.EventHandler(this.gmbSubtitleHeight_ValueChanged);
             // 
             // panel3
             // 

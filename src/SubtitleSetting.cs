@@ -192,7 +192,7 @@ namespace PlatformSetting
             }
         }
 
-        private void gmbFontHeight_ValueChanged(object sender, EventArgs e)
+        private void gmbSubtitleHeight_ValueChanged(object sender, EventArgs e)
         {
             lblSubtitleHeight.Text = gmbSubtitleHeight.Value.ToString() + "%";
         }

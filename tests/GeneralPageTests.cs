@@ -201,7 +201,7 @@ namespace PlatformSetting.Tests
             {
                 var page = Ui.OpenWindow().NormalSettingWindow;
                 var mark = Ui.Get<Label>(page, "lblAttion");
-                foreach (var handler in new[] { "lblAttion_MouseClick", "label2_MouseHover" })
+                foreach (var handler in new[] { "lblAttion_MouseClick", "lblAttion_MouseHover" })
                 {
                     Ui.Call(page, handler, mark, null);
                     var tip = Ui.Get<Control>(Ui.Get<ToolTip>(page, "tipAttion"), "tooltip_window");

@@ -10,7 +10,7 @@ namespace PlatformSetting.Configuration.CustomTools
 		{
 			InitializeComponent();
 			_merber = new PsBaseMember();
-			TextChanged += PS_TextBox_TextChanged;
+			TextChanged += PS_Label_TextChanged;
 		}
 		/// <summary>
 		/// Init runs first so IniValue holds the INI value before it is shown.
@@ -20,7 +20,7 @@ namespace PlatformSetting.Configuration.CustomTools
 			Init(model);
 			Text = _merber.IniValue;
 		}
-		private void PS_TextBox_TextChanged(object sender, System.EventArgs e)
+		private void PS_Label_TextChanged(object sender, System.EventArgs e)
 		{
 			// Keeps IniValue in step with Text so a save writes what is displayed.
 			_merber.IniValue = Text;

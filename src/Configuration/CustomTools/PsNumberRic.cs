@@ -14,7 +14,7 @@ namespace PlatformSetting.Configuration.CustomTools
 		public PsNumberRic()
 		{
 			merber = new PsBaseMember();
-			TextChanged += PS_TextBox_TextChanged;
+			TextChanged += PsNumberRic_TextChanged;
 		}
 		public PsNumberRic(bool defult) : this()
 		{
@@ -29,7 +29,7 @@ namespace PlatformSetting.Configuration.CustomTools
 			Text = merber.IniValue;
 			this.validMatch = validMatch;
 		}
-		private void PS_TextBox_TextChanged(object sender, System.EventArgs e)
+		private void PsNumberRic_TextChanged(object sender, System.EventArgs e)
 		{
 			// Text that fails the validator stays on screen while it is typed but is not taken;
 			// check refuses it, with the validator's message, when the window saves.

@@ -113,7 +113,7 @@ namespace PlatformSetting.DefineControls.MicNameSetting
             this.Margin = new System.Windows.Forms.Padding(0);
             this.Name = "WsdMicName";
             this.Size = new System.Drawing.Size(597, 432);
-            this.Load += new System.EventHandler(this.WordSideNormalSetting_Load);
+            this.Load += new System.EventHandler(this.WsdMicName_Load);
             this.gpbMac.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();

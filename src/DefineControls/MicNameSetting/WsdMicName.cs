@@ -17,7 +17,7 @@ namespace PlatformSetting.DefineControls.MicNameSetting
         {
             InitializeComponent();
         }
-        private void WordSideNormalSetting_Load(object sender, EventArgs e)
+        private void WsdMicName_Load(object sender, EventArgs e)
         {
             // An exception from init is logged, and the panel may load with no items or only some
             // of them.
