@@ -62,11 +62,8 @@ namespace PlatformSetting.Configuration.CustomTools
 		/// </summary>
 		private void OnWmNcPaint(ref Message m)
 		{
-			NativeMethods.RECT rcClient;
-			rcClient = new NativeMethods.RECT();
+			var rcClient = new NativeMethods.RECT();
 			NativeMethods.GetWindowRect(m.HWnd, ref rcClient);
-			_ = rcClient.Width;
-			_ = rcClient.Height;
 			var width = rcClient.Width;
 			var height = rcClient.Height;
 			var region = NativeMethods.CreateRectRgn(0, 0, width, height);
@@ -132,8 +129,7 @@ namespace PlatformSetting.Configuration.CustomTools
 		private void RenderNcArea(Graphics g, int width, int height, bool bDrawBorder)
 		{
 			var rcMem = new Rectangle(0, 0, width, height);
-			var winBkColor = BackColor;
-			using(Brush bkBrush = new SolidBrush(winBkColor))
+			using(Brush bkBrush = new SolidBrush(BackColor))
 			{
 				g.FillRectangle(bkBrush, 0, 0, width, height);
 			}

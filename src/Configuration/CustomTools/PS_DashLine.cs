@@ -22,8 +22,7 @@ namespace PlatformSetting.Configuration.CustomTools
 			// Dash and gap lengths scale with pen width: 0.25 × 12 gives 3-pixel dashes and
 			// 3-pixel gaps.
 			grayPen.DashPattern = new float[] { 0.25f, 0.25f };
-			var X = pevent.Graphics;
-			X.DrawLine(grayPen, 0, 0, Width, 0);
+			pevent.Graphics.DrawLine(grayPen, 0, 0, Width, 0);
 		}
 		protected override void Dispose(bool disposing)
 		{

@@ -69,12 +69,11 @@ namespace PlatformSetting.Configuration.CustomTools
 		protected override void OnPaint(PaintEventArgs pevent)
 		{
 			base.OnPaint(pevent);
-			var g = pevent.Graphics;
 			// The image is drawn only when checked, five pixels down from the top.
 			using var radioImage = PlatformSetting.Properties.Resources.imgRadioBtn;
 			if(Checked)
 			{
-				g.DrawImage(radioImage, new Point(0, 5));
+				pevent.Graphics.DrawImage(radioImage, new Point(0, 5));
 			}
 		}
 		private System.ComponentModel.IContainer components;

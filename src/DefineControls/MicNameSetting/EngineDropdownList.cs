@@ -21,8 +21,8 @@ namespace PlatformSetting.DefineControls.MicNameSetting
         }
         public void bind()
         {
-            List<EngineType> engineTypeins = GetConfigHelper.getEngineSelect();           
-            this.DataSource = engineTypeins;
+            List<EngineType> engineTypes = GetConfigHelper.getEngineSelect();           
+            this.DataSource = engineTypes;
             this.DisplayMember = "Name"; //设置显示数据成员
             this.ValueMember = "Code"; //设置值数据成员
         }
@@ -32,8 +32,8 @@ namespace PlatformSetting.DefineControls.MicNameSetting
         /// </summary>
         public void CheckAndSetValue(string value)
         {
-            List <EngineType> engineTypeins = this.DataSource as List<EngineType>;
-            if(engineTypeins.Exists(a => a.Code == value))
+            List <EngineType> engineTypes = this.DataSource as List<EngineType>;
+            if(engineTypes.Exists(a => a.Code == value))
             {
                 this.SelectedValue = value;
                 return;
@@ -66,7 +66,7 @@ namespace PlatformSetting.DefineControls.MicNameSetting
                 Rectangle rect = e.Bounds;
                 DrawRectangle(e, Color.FromArgb(226, 241, 255));
                 using Font font = new Font("Microsoft YaHei", 14, FontStyle.Bold, GraphicsUnit.Pixel, 134);
-               Color  fontColor = Color.FromArgb(41,170,230);
+                Color fontColor = Color.FromArgb(41,170,230);
                 RectangleF rectF = new RectangleF(rect.X + left, rect.Y + 1, rect.Width, rect.Height);
                 using SolidBrush brush = new SolidBrush(fontColor);
                 e.Graphics.DrawString(text, font, brush, rectF);
@@ -75,8 +75,7 @@ namespace PlatformSetting.DefineControls.MicNameSetting
 
         protected void DrawRectangle(DrawItemEventArgs e, Color color)
         {
-            Color backColor = color;
-            SolidBrush brush = new SolidBrush(backColor);
+            SolidBrush brush = new SolidBrush(color);
             e.Graphics.FillRectangle(brush, e.Bounds);
             brush.Dispose();
         }
