@@ -68,7 +68,7 @@ namespace PlatformSetting
             // with "5".
             cbxDeviceType.CheckMap = new PsDictionary<int, string>()
             {
-                {0,"1"},{1,"2"},{2,"3"},{3,"4"},{4,"5"}
+                {ASIO.Index,"1"},{WSD.Index,"2"},{EMEET.Index,"3"},{XUNFEI.Index,"4"},{MARS.Index,"5"}
             };
             cbxDeviceType.InitDynamic(new PsIniModel(AllSections.deviceType_x, AllKeys.x_type));
         }

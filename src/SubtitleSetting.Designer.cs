@@ -48,7 +48,6 @@ namespace PlatformSetting
         public Configuration.CustomTools.PsTrackBar gmbOpacity;
         public Configuration.CustomTools.PsColorDialog backgroundColorDialog;
         public Configuration.CustomTools.PsTrackBar gmbSubtitleHeight;
-        private static System.Action aa;
 
         /// <summary> 
         /// 清理所有正在使用的资源。

@@ -73,16 +73,16 @@ namespace PlatformSetting
             // Stored opacity may be a fraction such as "0.5". It is scaled to percent ("50") to
             // fit the 1..100 track range. Values of 1 or more are taken as already in percent.
             // double.Parse throws if the stored text is not a number.
-            Action action = () => 
+            Action initHandle = () => 
             {
                 if (double.Parse(this.gmbOpacity.Merber.IniValue) < 1)
                 {
                     this.gmbOpacity.Merber.IniValue = (double.Parse(this.gmbOpacity.Merber.IniValue) * 100).ToString();
                 }
             };
-            Action action2 = () => 
-            { return; };
-            this.gmbOpacity.InitLoad(new PsIniModel(AllSections.subtitles_m, AllKeys.m_subTrans), action, action2);
+            Action destructorHandle = () => 
+            { };
+            this.gmbOpacity.InitLoad(new PsIniModel(AllSections.subtitles_m, AllKeys.m_subTrans), initHandle, destructorHandle);
         }
 
         private void btnHintColor_Click(object sender, EventArgs e)
@@ -91,7 +91,6 @@ namespace PlatformSetting
             {
                 HintColor.ChangeValue();
                 btnHintColor.BackColor = HintColor.Color;
-                HintColor.ChangeValue();
             }
         }
 

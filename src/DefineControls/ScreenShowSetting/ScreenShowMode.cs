@@ -40,13 +40,13 @@ namespace PlatformSetting.DefineControls.ScreenShowSetting
 
             // Only the exact value "1" counts as open. A missing, empty or any other value shows
             // the feature as closed.
-            bool is_Open = IniRelations.getValueBySecKey(AllSections.screenShow_y, AllKeys.y_open) == "1";
+            bool isOpen = IniRelations.getValueBySecKey(AllSections.screenShow_y, AllKeys.y_open) == "1";
             string url = IniRelations.getValueBySecKey(AllSections.screenShow_y, AllKeys.y_url);
-            this.OpenButton.Checked = is_Open;
-            this.CloseButton.Checked = !is_Open;
+            this.OpenButton.Checked = isOpen;
+            this.CloseButton.Checked = !isOpen;
             // Visibility is set here directly because CheckedChanged fires only when a button's
             // value actually changes.
-            SetUrlVisiable(is_Open);
+            SetUrlVisiable(isOpen);
             this.urlTextBox.Text = url;
         }
         public void save()
